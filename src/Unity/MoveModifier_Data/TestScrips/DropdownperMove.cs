@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.UI;
+using System.IO;
+
+public class DropdownperMove : MonoBehaviour
+{
+    public Dictionary<string, Move> keys = new Dictionary<string, Move>();
+    // Start is called before the first frame update
+    void Start()
+    {
+        StreamReader r = new StreamReader("perMoves.txt");
+        while (!r.EndOfStream)
+        {
+            bool p = false;
+            bool q = false;
+            bool l = false;
+            var item = r.ReadLine();
+            var line = r.ReadLine();
+            Debug.Log(line);
+            GetComponentInChildren<Dropdown>().options.Add(new Dropdown.OptionData { text = line });
+            var item1 = r.ReadLine();
+            var moreline = r.ReadLine();
+            if (moreline == "CanUsePerObjectSpawn:true")
+            {
+                moreline = r.ReadLine();
+                p = true;
+            }
+            if (moreline == "CanUsePerUnitSpawn:true")
+            {
+                moreline = r.ReadLine();
+                q = true;
+            }
+            if (moreline == "CanUsePerDodgeForce:true")
+            {
+                moreline = r.ReadLine();
+                l = true;
+            }
+            keys.Add(line, new Move { movename = line, canuseperobject = p, canuseperunit = q, canuseperdodgeforce = l});
+        }
+
+        r.Close();
+    }
+    void Update()
+    {
+
+    }
+}
+public class Move
+{
+    public string movename;
+    public bool canuseperobject;
+    public bool canuseperunit;
+    public bool canuseperdodgeforce;
+}
