@@ -12,9 +12,9 @@ public class DropdownperMove : MonoBehaviour
         StreamReader r = new StreamReader("perMoves.txt");
         while (!r.EndOfStream)
         {
-            bool p = false;
-            bool q = false;
-            bool l = false;
+            bool canuseperobject = false;
+            bool canuseperunit = false;
+            bool canuseperdodgeforce = false;
             var item = r.ReadLine();
             var line = r.ReadLine();
             Debug.Log(line);
@@ -24,19 +24,19 @@ public class DropdownperMove : MonoBehaviour
             if (moreline == "CanUsePerObjectSpawn:true")
             {
                 moreline = r.ReadLine();
-                p = true;
+                canuseperobject = true;
             }
             if (moreline == "CanUsePerUnitSpawn:true")
             {
                 moreline = r.ReadLine();
-                q = true;
+                canuseperunit = true;
             }
             if (moreline == "CanUsePerDodgeForce:true")
             {
                 moreline = r.ReadLine();
-                l = true;
+                canuseperdodgeforce = true;
             }
-            keys.Add(line, new Move { movename = line, canuseperobject = p, canuseperunit = q, canuseperdodgeforce = l});
+            keys.Add(line, new Move { movename = line, canuseperobject = canuseperobject, canuseperunit = canuseperunit, canuseperdodgeforce = canuseperdodgeforce});
         }
 
         r.Close();
