@@ -11,10 +11,10 @@ public class DropdownObjectper : MonoBehaviour
         StreamReader r = new StreamReader("perObjects.txt");
         while (!r.EndOfStream)
         {
-            var item = r.ReadLine();
+            r.ReadLine();
             var line = r.ReadLine();
             GetComponentInChildren<Dropdown>().options.Add(new Dropdown.OptionData(){ text = line});  
-            var item1 = r.ReadLine();
+            r.ReadLine();
         }
         r.Close();
     }

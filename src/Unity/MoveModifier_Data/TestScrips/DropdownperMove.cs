@@ -15,11 +15,11 @@ public class DropdownperMove : MonoBehaviour
             bool canuseperobject = false;
             bool canuseperunit = false;
             bool canuseperdodgeforce = false;
-            var item = r.ReadLine();
+            r.ReadLine();
             var line = r.ReadLine();
             Debug.Log(line);
             GetComponentInChildren<Dropdown>().options.Add(new Dropdown.OptionData { text = line });
-            var item1 = r.ReadLine();
+            r.ReadLine();
             var moreline = r.ReadLine();
             if (moreline == "CanUsePerObjectSpawn:true")
             {
