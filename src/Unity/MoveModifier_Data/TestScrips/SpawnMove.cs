@@ -21,15 +21,15 @@ public class SpawnMove : MonoBehaviour
 
     void OnClick()
     {
-        var i = File.CreateText(name.GetComponentInChildren<InputField>().text + ".txt");
-        i.WriteLine("\"Name\"=" + name.GetComponentInChildren<InputField>().text);
-        i.WriteLine("\"ModID\"=" + modid.GetComponentInChildren<InputField>().text);
-        i.WriteLine("\"ID\"=" + id.GetComponentInChildren<InputField>().text);
-        i.WriteLine("\"PerMove\"=" + perdown.GetComponentInChildren<Dropdown>().options[perdown.GetComponentInChildren<Dropdown>().value].text);
-        i.WriteLine("\"PerSpawn\"=" + pos.GetComponentInChildren<Dropdown>().options[pos.GetComponentInChildren<Dropdown>().value].text);
-        i.WriteLine("\"PerUnitID\"=" + pus.GetComponentInChildren<InputField>().text);
-        i.WriteLine("\"PerForce\"=" + pdf.GetComponentInChildren<InputField>().text);
-        i.Close();
+        var writer = File.CreateText(name.GetComponentInChildren<InputField>().text + ".txt");
+        writer.WriteLine("\"Name\"=" + name.GetComponentInChildren<InputField>().text);
+        writer.WriteLine("\"ModID\"=" + modid.GetComponentInChildren<InputField>().text);
+        writer.WriteLine("\"ID\"=" + id.GetComponentInChildren<InputField>().text);
+        writer.WriteLine("\"PerMove\"=" + perdown.GetComponentInChildren<Dropdown>().options[perdown.GetComponentInChildren<Dropdown>().value].text);
+        writer.WriteLine("\"PerSpawn\"=" + pos.GetComponentInChildren<Dropdown>().options[pos.GetComponentInChildren<Dropdown>().value].text);
+        writer.WriteLine("\"PerUnitID\"=" + pus.GetComponentInChildren<InputField>().text);
+        writer.WriteLine("\"PerForce\"=" + pdf.GetComponentInChildren<InputField>().text);
+        writer.Close();
     }
 
     // Update is called once per frame
