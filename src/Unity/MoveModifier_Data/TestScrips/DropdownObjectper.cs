@@ -8,15 +8,15 @@ public class DropdownObjectper : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        StreamReader r = new StreamReader("perObjects.txt");
-        while (!r.EndOfStream)
+        StreamReader reader = new StreamReader("perObjects.txt");
+        while (!reader.EndOfStream)
         {
-            r.ReadLine();
-            var line = r.ReadLine();
+            reader.ReadLine();
+            var line = reader.ReadLine();
             GetComponentInChildren<Dropdown>().options.Add(new Dropdown.OptionData(){ text = line});  
-            r.ReadLine();
+            reader.ReadLine();
         }
-        r.Close();
+        reader.Close();
     }
 
     // Update is called once per frame

@@ -9,37 +9,37 @@ public class DropdownperMove : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        StreamReader r = new StreamReader("perMoves.txt");
-        while (!r.EndOfStream)
+        StreamReader reader = new StreamReader("perMoves.txt");
+        while (!reader.EndOfStream)
         {
             bool canuseperobject = false;
             bool canuseperunit = false;
             bool canuseperdodgeforce = false;
-            r.ReadLine();
-            var line = r.ReadLine();
+            reader.ReadLine();
+            var line = reader.ReadLine();
             Debug.Log(line);
             GetComponentInChildren<Dropdown>().options.Add(new Dropdown.OptionData { text = line });
-            r.ReadLine();
-            var moreline = r.ReadLine();
+            reader.ReadLine();
+            var moreline = reader.ReadLine();
             if (moreline == "CanUsePerObjectSpawn:true")
             {
-                moreline = r.ReadLine();
+                moreline = reader.ReadLine();
                 canuseperobject = true;
             }
             if (moreline == "CanUsePerUnitSpawn:true")
             {
-                moreline = r.ReadLine();
+                moreline = reader.ReadLine();
                 canuseperunit = true;
             }
             if (moreline == "CanUsePerDodgeForce:true")
             {
-                moreline = r.ReadLine();
+                moreline = reader.ReadLine();
                 canuseperdodgeforce = true;
             }
             keys.Add(line, new Move { movename = line, canuseperobject = canuseperobject, canuseperunit = canuseperunit, canuseperdodgeforce = canuseperdodgeforce});
         }
 
-        r.Close();
+        reader.Close();
     }
     void Update()
     {
