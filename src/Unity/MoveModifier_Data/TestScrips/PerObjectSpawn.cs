@@ -17,9 +17,9 @@ public class PerObjectSpawn : MonoBehaviour
     {
         if (mono.keys != null)
         {
-            var sel = mono.gameObject.GetComponent<Dropdown>().value;
-            var op = mono.gameObject.GetComponent<Dropdown>().options;
-            if (mono.keys[op[sel].text].canuseperobject == true)
+            var selected = mono.gameObject.GetComponent<Dropdown>().value;
+            var options = mono.gameObject.GetComponent<Dropdown>().options;
+            if (mono.keys[options[selected].text].canuseperobject == true)
             {
                 cano = true;
             }
@@ -27,7 +27,7 @@ public class PerObjectSpawn : MonoBehaviour
             {
                 cano = false;
             }
-            if (mono.keys[op[sel].text].canuseperunit == true)
+            if (mono.keys[options[selected].text].canuseperunit == true)
             {
                 canu = true;
             }
@@ -35,7 +35,7 @@ public class PerObjectSpawn : MonoBehaviour
             {
                 canu = false;
             }
-            if(mono.keys[op[sel].text].canuseperdodgeforce == true)
+            if(mono.keys[options[selected].text].canuseperdodgeforce == true)
             {
                 cand = true;
             }
