@@ -5,7 +5,7 @@ using System.IO;
 
 public class DropdownperMove : MonoBehaviour
 {
-    public Dictionary<string, Move> keys = new Dictionary<string, Move>();
+    public Dictionary<string, Move> moves = new Dictionary<string, Move>();
     // Start is called before the first frame update
     void Start()
     {
@@ -36,7 +36,7 @@ public class DropdownperMove : MonoBehaviour
                 moreline = reader.ReadLine();
                 canuseperdodgeforce = true;
             }
-            keys.Add(line, new Move { movename = line, canuseperobject = canuseperobject, canuseperunit = canuseperunit, canuseperdodgeforce = canuseperdodgeforce});
+            moves.Add(line, new Move { movename = line, canuseperobject = canuseperobject, canuseperunit = canuseperunit, canuseperdodgeforce = canuseperdodgeforce});
         }
 
         reader.Close();

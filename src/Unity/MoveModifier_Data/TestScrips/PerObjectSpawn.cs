@@ -15,11 +15,11 @@ public class PerObjectSpawn : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        if (mono.keys != null)
+        if (mono.moves != null)
         {
             var selected = mono.gameObject.GetComponent<Dropdown>().value;
             var options = mono.gameObject.GetComponent<Dropdown>().options;
-            if (mono.keys[options[selected].text].canuseperobject == true)
+            if (mono.moves[options[selected].text].canuseperobject == true)
             {
                 cano = true;
             }
@@ -27,7 +27,7 @@ public class PerObjectSpawn : MonoBehaviour
             {
                 cano = false;
             }
-            if (mono.keys[options[selected].text].canuseperunit == true)
+            if (mono.moves[options[selected].text].canuseperunit == true)
             {
                 canu = true;
             }
@@ -35,7 +35,7 @@ public class PerObjectSpawn : MonoBehaviour
             {
                 canu = false;
             }
-            if(mono.keys[options[selected].text].canuseperdodgeforce == true)
+            if(mono.moves[options[selected].text].canuseperdodgeforce == true)
             {
                 cand = true;
             }
